@@ -2,6 +2,11 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class ResolutionFixer:MonoBehaviour{
+	public Transform MainCamera;
+	public Camera MCamera;
+	public float WorkingXorRatio, WorkingYorRatio;
+	public bool ChangeX, ChangeY, ChangeXRotated, ChangeYRotated;
+	public float HeightStore, WidthStore, ratiox, ratioy, xdistance, newxdistance;
 	
 	/// <summary>
 	/// Runs once in Start, so a later screen resize or rotation is not picked up. Each enabled flag
