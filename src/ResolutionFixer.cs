@@ -67,10 +67,10 @@ public partial class ResolutionFixer:MonoBehaviour{
 			xdistance= this.transform.position.y-MainCamera.position.y;
 			newxdistance = xdistance*(ratioy/ratiox);
 			
-			xPosition= this.transform.position.y+(newxdistance-xdistance);
-			Vector3 tempxpos = this.transform.position;
-			tempxpos.y=xPosition;
-			this.transform.position = tempxpos;
+			yPosition= this.transform.position.y+(newxdistance-xdistance);
+			Vector3 tempypos = this.transform.position;
+			tempypos.y=yPosition;
+			this.transform.position = tempypos;
 		}
 	}
 	
