@@ -73,9 +73,4 @@ public partial class ResolutionFixer:MonoBehaviour{
 			this.transform.position = tempypos;
 		}
 	}
-	
-	public void  Main (){
-	}
-	
-	
 }
